@@ -1,4 +1,4 @@
-// Plays the engine's part: makes the scripts, joins their components and sends them their events.
+// Plays the engine's part: makes the scripts and sends them their events.
 using UnityEngine;
 
 class Program {

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, the host that loads the scripts: it simulates nothing.
+// Stand-in for the Unity engine that simulates nothing.
 namespace UnityEngine {
 	public class GameObject { public string name, tag; }
 	public class Component {
