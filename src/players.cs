@@ -11,7 +11,7 @@ public class players : MonoBehaviour {
 	public virtual void Start () {
 	}
 	
-	public virtual void getUpdate () {
+	public virtual void Update () {
 	}
 		
 	public virtual void OnTriggerEnter(Collider other){
